@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace acronym
+{
+	public static class CurrentSession
+	{
+		public static List<Acronym> ALL_ACRONYMS;
+	}
+}
