@@ -19,6 +19,6 @@ class Phone : DispatchProxy
 		"get_RuntimePlatform" => Device.Android,
 		"GetAssemblies" => new Assembly[0],
 		"GetSystemResources" => new ResourceDictionary(),
-		_ => method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null
+		_ => method.ReturnType.IsValueType ? Activator.CreateInstance(method.ReturnType) : null
 	};
 }
